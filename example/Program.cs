@@ -3,7 +3,9 @@ using System;
 using UnityEngine;
 using UnityEngine.Events;
 
-var tooltip = new SkillTooltip { highlight = new GameObject(), onPressSkill = new UnityEvent() };
+var tooltip = new SkillTooltip { onPressSkill = new UnityEvent() };
+tooltip.Reset();
+tooltip.highlight = new GameObject();
 tooltip.onPressSkill.AddListener(() => Console.WriteLine("showingTooltip " + tooltip.showingTooltip));
 foreach(var name in args)
 {

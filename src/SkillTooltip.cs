@@ -82,7 +82,10 @@ public class SkillTooltip : MonoBehaviour , IPointerDownHandler, IPointerUpHandl
 		pressed = false;
 		inside = false;
 
-		highlight.SetActive(false);
+		if(highlight != null)
+		{
+			highlight.SetActive(false);
+		}
 
 		// Reset drops every listener, so owners must re-subscribe after reuse.
 		onPressSkill.RemoveAllListeners();
